@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace GSmartSwitch
+{
+    public partial class MainWindow : System.Windows.Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
